@@ -1,0 +1,267 @@
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+
+namespace ASP
+{
+    public partial class passwords_shared_editpassword_aspx : global::passwords_Shared_editpassword
+    {
+        private HtmlForm __BuildControlform1()
+        {
+            HtmlForm form = new HtmlForm();
+            form1 = form;
+            form.ID = "form1";
+            IParserAccessor parser = form;
+
+            // Script and ajax managers, main panel and notifications
+            parser.AddParsedSubObject(__BuildControl__control9());
+            parser.AddParsedSubObject(__BuildControlRadScriptManager1());
+            parser.AddParsedSubObject(__BuildControl__control10());
+            parser.AddParsedSubObject(__BuildControlRadAjaxManager1());
+            parser.AddParsedSubObject(__BuildControl__control169());
+            parser.AddParsedSubObject(__BuildControlMainPanel());
+            parser.AddParsedSubObject(__BuildControl__control823());
+            parser.AddParsedSubObject(__BuildControlResetNotification());
+            parser.AddParsedSubObject(__BuildControl__control826());
+            parser.AddParsedSubObject(__BuildControlViewPermissionsDiv());
+            parser.AddParsedSubObject(__BuildControl__control829());
+
+            // Save and cancel
+            parser.AddParsedSubObject(__BuildControlSaveProgressImage());
+            parser.AddParsedSubObject(__BuildControl__control830());
+            parser.AddParsedSubObject(__BuildControlSaveButton());
+            parser.AddParsedSubObject(__BuildControl__control832());
+            parser.AddParsedSubObject(__BuildControlCancelButton());
+            parser.AddParsedSubObject(__BuildControl__control834());
+
+            // Password generator options
+            parser.AddParsedSubObject(__BuildControlPG_IncludeAlphaSpecial());
+            parser.AddParsedSubObject(__BuildControl__control835());
+            parser.AddParsedSubObject(__BuildControlPG_IncludeWordPhrases());
+            parser.AddParsedSubObject(__BuildControl__control836());
+            parser.AddParsedSubObject(__BuildControlMinLength());
+            parser.AddParsedSubObject(__BuildControl__control837());
+            parser.AddParsedSubObject(__BuildControlMaxLength());
+            parser.AddParsedSubObject(__BuildControl__control838());
+            parser.AddParsedSubObject(__BuildControlLowerCaseChars());
+            parser.AddParsedSubObject(__BuildControl__control839());
+            parser.AddParsedSubObject(__BuildControlUpperCaseChars());
+            parser.AddParsedSubObject(__BuildControl__control840());
+            parser.AddParsedSubObject(__BuildControlNumberChars());
+            parser.AddParsedSubObject(__BuildControl__control841());
+            parser.AddParsedSubObject(__BuildControlIncludeHigherAlphaRatio());
+            parser.AddParsedSubObject(__BuildControl__control842());
+            parser.AddParsedSubObject(__BuildControlIncludeAmbiguousChars());
+            parser.AddParsedSubObject(__BuildControl__control843());
+            parser.AddParsedSubObject(__BuildControlIncludeSpecialChars());
+            parser.AddParsedSubObject(__BuildControl__control844());
+            parser.AddParsedSubObject(__BuildControlSpecialChars());
+            parser.AddParsedSubObject(__BuildControl__control845());
+            parser.AddParsedSubObject(__BuildControlIncludeBrackets());
+            parser.AddParsedSubObject(__BuildControl__control846());
+            parser.AddParsedSubObject(__BuildControlBracketChars());
+            parser.AddParsedSubObject(__BuildControl__control847());
+            parser.AddParsedSubObject(__BuildControlPG_NumberOfWords());
+            parser.AddParsedSubObject(__BuildControl__control848());
+            parser.AddParsedSubObject(__BuildControlPG_MaximumWordLength());
+            parser.AddParsedSubObject(__BuildControl__control849());
+            parser.AddParsedSubObject(__BuildControlPG_PrefixAppendWords());
+            parser.AddParsedSubObject(__BuildControl__control850());
+            parser.AddParsedSubObject(__BuildControlPG_SeparateWordsWith());
+            parser.AddParsedSubObject(__BuildControl__control851());
+            parser.AddParsedSubObject(__BuildControlPG_ExcludeChars());
+            parser.AddParsedSubObject(__BuildControl__control852());
+            parser.AddParsedSubObject(__BuildControlPG_GeneratePattern());
+            parser.AddParsedSubObject(__BuildControl__control853());
+            parser.AddParsedSubObject(__BuildControlPG_Pattern());
+            parser.AddParsedSubObject(__BuildControl__control854());
+            parser.AddParsedSubObject(__BuildControlResetTaskCount());
+            parser.AddParsedSubObject(__BuildControl__control855());
+
+            // Original values of the entry
+            parser.AddParsedSubObject(__BuildControlOriginalTitle());
+            parser.AddParsedSubObject(__BuildControl__control856());
+            parser.AddParsedSubObject(__BuildControlOriginalUserName());
+            parser.AddParsedSubObject(__BuildControl__control857());
+            parser.AddParsedSubObject(__BuildControlOriginalDescription());
+            parser.AddParsedSubObject(__BuildControl__control858());
+            parser.AddParsedSubObject(__BuildControlOriginalAccountTypeID());
+            parser.AddParsedSubObject(__BuildControl__control859());
+            parser.AddParsedSubObject(__BuildControlOriginalNotes());
+            parser.AddParsedSubObject(__BuildControl__control860());
+            parser.AddParsedSubObject(__BuildControlOriginalURL());
+            parser.AddParsedSubObject(__BuildControl__control861());
+            parser.AddParsedSubObject(__BuildControlOriginalPassword());
+            parser.AddParsedSubObject(__BuildControl__control862());
+            parser.AddParsedSubObject(__BuildControlOriginalExpiryDate());
+            parser.AddParsedSubObject(__BuildControl__control863());
+            parser.AddParsedSubObject(__BuildControlOriginalAllowExport());
+            parser.AddParsedSubObject(__BuildControl__control864());
+            parser.AddParsedSubObject(__BuildControlOriginalPasswordResetEnabled());
+            parser.AddParsedSubObject(__BuildControl__control865());
+            parser.AddParsedSubObject(__BuildControlOriginalGenericField1());
+            parser.AddParsedSubObject(__BuildControl__control866());
+            parser.AddParsedSubObject(__BuildControlOriginalGenericField2());
+            parser.AddParsedSubObject(__BuildControl__control867());
+            parser.AddParsedSubObject(__BuildControlOriginalGenericField3());
+            parser.AddParsedSubObject(__BuildControl__control868());
+            parser.AddParsedSubObject(__BuildControlOriginalGenericField4());
+            parser.AddParsedSubObject(__BuildControl__control869());
+            parser.AddParsedSubObject(__BuildControlOriginalGenericField5());
+            parser.AddParsedSubObject(__BuildControl__control870());
+            parser.AddParsedSubObject(__BuildControlOriginalGenericField6());
+            parser.AddParsedSubObject(__BuildControl__control871());
+            parser.AddParsedSubObject(__BuildControlOriginalGenericField7());
+            parser.AddParsedSubObject(__BuildControl__control872());
+            parser.AddParsedSubObject(__BuildControlOriginalGenericField8());
+            parser.AddParsedSubObject(__BuildControl__control873());
+            parser.AddParsedSubObject(__BuildControlOriginalGenericField9());
+            parser.AddParsedSubObject(__BuildControl__control874());
+            parser.AddParsedSubObject(__BuildControlOriginalGenericField10());
+            parser.AddParsedSubObject(__BuildControl__control875());
+
+            // Hidden state fields
+            parser.AddParsedSubObject(__BuildControlbottomPositionDivx());
+            parser.AddParsedSubObject(__BuildControl__control876());
+            parser.AddParsedSubObject(__BuildControlBadPasswords());
+            parser.AddParsedSubObject(__BuildControl__control877());
+            parser.AddParsedSubObject(__BuildControlBadPasswordFound());
+            parser.AddParsedSubObject(__BuildControl__control878());
+            parser.AddParsedSubObject(__BuildControlLinkID());
+            parser.AddParsedSubObject(__BuildControl__control879());
+            parser.AddParsedSubObject(__BuildControlPasswordVisible());
+            parser.AddParsedSubObject(__BuildControl__control880());
+            parser.AddParsedSubObject(__BuildControlUserNameVisible());
+            parser.AddParsedSubObject(__BuildControl__control881());
+            parser.AddParsedSubObject(__BuildControlPasswordStrengthVisible());
+            parser.AddParsedSubObject(__BuildControl__control882());
+            parser.AddParsedSubObject(__BuildControlGenericField1_Visible());
+            parser.AddParsedSubObject(__BuildControl__control883());
+            parser.AddParsedSubObject(__BuildControlGenericField2_Visible());
+            parser.AddParsedSubObject(__BuildControl__control884());
+            parser.AddParsedSubObject(__BuildControlGenericField3_Visible());
+            parser.AddParsedSubObject(__BuildControl__control885());
+            parser.AddParsedSubObject(__BuildControlGenericField4_Visible());
+            parser.AddParsedSubObject(__BuildControl__control886());
+            parser.AddParsedSubObject(__BuildControlGenericField5_Visible());
+            parser.AddParsedSubObject(__BuildControl__control887());
+            parser.AddParsedSubObject(__BuildControlGenericField6_Visible());
+            parser.AddParsedSubObject(__BuildControl__control888());
+            parser.AddParsedSubObject(__BuildControlGenericField7_Visible());
+            parser.AddParsedSubObject(__BuildControl__control889());
+            parser.AddParsedSubObject(__BuildControlGenericField8_Visible());
+            parser.AddParsedSubObject(__BuildControl__control890());
+            parser.AddParsedSubObject(__BuildControlGenericField9_Visible());
+            parser.AddParsedSubObject(__BuildControl__control891());
+            parser.AddParsedSubObject(__BuildControlGenericField10_Visible());
+            parser.AddParsedSubObject(__BuildControl__control892());
+            parser.AddParsedSubObject(__BuildControlGenericField1FieldType());
+            parser.AddParsedSubObject(__BuildControl__control893());
+            parser.AddParsedSubObject(__BuildControlGenericField2FieldType());
+            parser.AddParsedSubObject(__BuildControl__control894());
+            parser.AddParsedSubObject(__BuildControlGenericField3FieldType());
+            parser.AddParsedSubObject(__BuildControl__control895());
+            parser.AddParsedSubObject(__BuildControlGenericField4FieldType());
+            parser.AddParsedSubObject(__BuildControl__control896());
+            parser.AddParsedSubObject(__BuildControlGenericField5FieldType());
+            parser.AddParsedSubObject(__BuildControl__control897());
+            parser.AddParsedSubObject(__BuildControlGenericField6FieldType());
+            parser.AddParsedSubObject(__BuildControl__control898());
+            parser.AddParsedSubObject(__BuildControlGenericField7FieldType());
+            parser.AddParsedSubObject(__BuildControl__control899());
+            parser.AddParsedSubObject(__BuildControlGenericField8FieldType());
+            parser.AddParsedSubObject(__BuildControl__control900());
+            parser.AddParsedSubObject(__BuildControlGenericField9FieldType());
+            parser.AddParsedSubObject(__BuildControl__control901());
+            parser.AddParsedSubObject(__BuildControlGenericField10FieldType());
+            parser.AddParsedSubObject(__BuildControl__control902());
+            parser.AddParsedSubObject(__BuildControlGenericField1PasswordGeneratorID());
+            parser.AddParsedSubObject(__BuildControl__control903());
+            parser.AddParsedSubObject(__BuildControlGenericField2PasswordGeneratorID());
+            parser.AddParsedSubObject(__BuildControl__control904());
+            parser.AddParsedSubObject(__BuildControlGenericField3PasswordGeneratorID());
+            parser.AddParsedSubObject(__BuildControl__control905());
+            parser.AddParsedSubObject(__BuildControlGenericField4PasswordGeneratorID());
+            parser.AddParsedSubObject(__BuildControl__control906());
+            parser.AddParsedSubObject(__BuildControlGenericField5PasswordGeneratorID());
+            parser.AddParsedSubObject(__BuildControl__control907());
+            parser.AddParsedSubObject(__BuildControlGenericField6PasswordGeneratorID());
+            parser.AddParsedSubObject(__BuildControl__control908());
+            parser.AddParsedSubObject(__BuildControlGenericField7PasswordGeneratorID());
+            parser.AddParsedSubObject(__BuildControl__control909());
+            parser.AddParsedSubObject(__BuildControlGenericField8PasswordGeneratorID());
+            parser.AddParsedSubObject(__BuildControl__control910());
+            parser.AddParsedSubObject(__BuildControlGenericField9PasswordGeneratorID());
+            parser.AddParsedSubObject(__BuildControl__control911());
+            parser.AddParsedSubObject(__BuildControlGenericField10PasswordGeneratorID());
+            parser.AddParsedSubObject(__BuildControl__control912());
+            parser.AddParsedSubObject(__BuildControlOriginalWebUser_ID());
+            parser.AddParsedSubObject(__BuildControl__control913());
+            parser.AddParsedSubObject(__BuildControlOriginalWebPassword_ID());
+            parser.AddParsedSubObject(__BuildControl__control914());
+            parser.AddParsedSubObject(__BuildControlPrivilegedAccountID());
+            parser.AddParsedSubObject(__BuildControl__control915());
+            parser.AddParsedSubObject(__BuildControlUserHasPermissionsToPrivilegedAccountCredential());
+            parser.AddParsedSubObject(__BuildControl__control916());
+            parser.AddParsedSubObject(__BuildControlPermalink());
+            parser.AddParsedSubObject(__BuildControl__control917());
+            parser.AddParsedSubObject(__BuildControlIE11PasswordFieldFix());
+            parser.AddParsedSubObject(__BuildControl__control918());
+
+            // Validators
+            parser.AddParsedSubObject(__BuildControlTitle_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control919());
+            parser.AddParsedSubObject(__BuildControlUserName_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control920());
+            parser.AddParsedSubObject(__BuildControlDescription_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control921());
+            parser.AddParsedSubObject(__BuildControlGenericField1_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control922());
+            parser.AddParsedSubObject(__BuildControlGenericField2_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control923());
+            parser.AddParsedSubObject(__BuildControlGenericField3_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control924());
+            parser.AddParsedSubObject(__BuildControlGenericField4_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control925());
+            parser.AddParsedSubObject(__BuildControlGenericField5_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control926());
+            parser.AddParsedSubObject(__BuildControlGenericField6_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control927());
+            parser.AddParsedSubObject(__BuildControlGenericField7_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control928());
+            parser.AddParsedSubObject(__BuildControlGenericField8_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control929());
+            parser.AddParsedSubObject(__BuildControlGenericField9_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control930());
+            parser.AddParsedSubObject(__BuildControlGenericField10_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control931());
+            parser.AddParsedSubObject(__BuildControlAccountType_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control932());
+            parser.AddParsedSubObject(__BuildControlURL_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control933());
+            parser.AddParsedSubObject(__BuildControlPassword_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control934());
+            parser.AddParsedSubObject(__BuildControlConfirmPassword_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control935());
+            parser.AddParsedSubObject(__BuildControlExpiryDate_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control936());
+            parser.AddParsedSubObject(__BuildControlNotes_RequiredFieldValidator());
+            parser.AddParsedSubObject(__BuildControl__control937());
+            parser.AddParsedSubObject(__BuildControlCompareValidator1());
+            parser.AddParsedSubObject(__BuildControl__control938());
+            parser.AddParsedSubObject(__BuildControlRegularExpressionValidator1());
+            parser.AddParsedSubObject(__BuildControl__control939());
+            parser.AddParsedSubObject(__BuildControlValidationSummary1());
+            parser.AddParsedSubObject(__BuildControl__control940());
+
+            // Hidden inputs and audit link
+            parser.AddParsedSubObject(__BuildControlhiddenPasswordField());
+            parser.AddParsedSubObject(__BuildControl__control941());
+            parser.AddParsedSubObject(__BuildControlhidingClass());
+            parser.AddParsedSubObject(__BuildControl__control942());
+            parser.AddParsedSubObject(__BuildControlAddAuditLink());
+            parser.AddParsedSubObject(__BuildControl__control943());
+
+            return form;
+        }
+    }
+}
