@@ -111,14 +111,14 @@ namespace Passwordstate.Tests
             string html = await page.Get();
 
             html = await page.Post(html, ("Title", "Web server"), ("UserName", "admin"), ("Password", "k9<Qz]&#41a"), ("ConfirmPassword", "k9<Qz]&#41a"),
-                ("RadEditor1", "Admin account & <b>notes</b>"), ("RequiresCheckOut", "on"),
+                ("RadEditor1", "\r\nAdmin account & <b>notes</b>"), ("RequiresCheckOut", "on"),
                 ("Val_HourRadComboBox", "05"), ("CheckIn_HourRadComboBox", "03"), ("SaveButton", "Save"));
 
             Assert.Empty(Messages(html));
             Dictionary<string, string> fields = PageFixture.Fields(html);
             Assert.Equal("Web server", fields["Title"]);
             Assert.Equal("admin", fields["UserName"]);
-            Assert.Equal("Admin account & <b>notes</b>", fields["RadEditor1"]);
+            Assert.Equal("\r\nAdmin account & <b>notes</b>", fields["RadEditor1"]);
             Assert.Equal("on", fields["RequiresCheckOut"]);
             Assert.Equal("05", fields["Val_HourRadComboBox"]);
             Assert.Equal("03", fields["CheckIn_HourRadComboBox"]);

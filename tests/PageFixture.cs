@@ -86,7 +86,7 @@ namespace Passwordstate.Tests
             {
                 fields[select.Groups[1].Value] = Regex.Match(select.Groups[2].Value, "<option value=\"([^\"]*)\" selected=").Groups[1].Value;
             }
-            foreach (Match textarea in Regex.Matches(page, "<textarea name=\"(\\w+)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
+            foreach (Match textarea in Regex.Matches(page, "<textarea name=\"(\\w+)\"[^>]*>\r?\n?(.*?)</textarea>", RegexOptions.Singleline))
             {
                 fields[textarea.Groups[1].Value] = WebUtility.HtmlDecode(textarea.Groups[2].Value);
             }

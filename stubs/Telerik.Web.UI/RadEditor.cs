@@ -88,9 +88,10 @@ namespace Telerik.Web.UI
             base.AddAttributesToRender(writer);
         }
 
+        // A browser drops the line break that follows <textarea>: write one, so that notes which begin with a line break keep it.
         protected override void RenderContents(HtmlTextWriter writer)
         {
-            writer.Write(HttpUtility.HtmlEncode(Content));
+            writer.Write(HttpUtility.HtmlEncode("\r\n" + Content));
         }
     }
 }
