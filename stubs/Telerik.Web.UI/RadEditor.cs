@@ -6,13 +6,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-namespace Telerik.Web
-{
-    public class StronglyTypedStateManagedCollection<T> : Collection<T>
-    {
-    }
-}
-
 namespace Telerik.Web.UI
 {
     public enum EditorToolbarMode
@@ -37,7 +30,7 @@ namespace Telerik.Web.UI
         public string Value { get; set; }
     }
 
-    public class EditorCssFileCollection : StronglyTypedStateManagedCollection<EditorCssFile>
+    public class EditorCssFileCollection : Collection<EditorCssFile>
     {
     }
 

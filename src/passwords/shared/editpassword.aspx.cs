@@ -23,7 +23,7 @@ namespace ASP
 #line hidden
 
 #line 53716 "editpassword.aspx.cs"
-        ((global::System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+        @__ctrl1.ApplyStyleSheetSkin(this);
 
 #line default
 #line hidden
@@ -709,7 +709,7 @@ namespace ASP
 #line hidden
 
 #line 42877 "editpassword.aspx.cs"
-        ((global::Telerik.Web.StronglyTypedStateManagedCollection<global::Telerik.Web.UI.EditorCssFile>)(@__ctrl)).Add(__ctrl1);
+        @__ctrl.Add(__ctrl1);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -726,7 +726,7 @@ namespace ASP
 #line hidden
 
 #line 121058 "editpassword.aspx"
-        ((global::System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+        @__ctrl1.ApplyStyleSheetSkin(this);
 
 #line default
 #line hidden
@@ -1152,7 +1152,7 @@ namespace ASP
 #line hidden
 
 #line 120735 "editpassword.aspx"
-        ((global::System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+        @__ctrl1.ApplyStyleSheetSkin(this);
 
 #line default
 #line hidden
@@ -1520,7 +1520,7 @@ namespace ASP
 #line hidden
 
 #line 123793 "editpassword.aspx"
-        ((global::System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+        @__ctrl1.ApplyStyleSheetSkin(this);
 
 #line default
 #line hidden
@@ -1570,7 +1570,7 @@ namespace ASP
 #line hidden
 
 #line 123887 "editpassword.aspx"
-        ((global::System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+        @__ctrl1.ApplyStyleSheetSkin(this);
 
 #line default
 #line hidden
@@ -1626,7 +1626,7 @@ namespace ASP
 #line hidden
 
 #line 123997 "editpassword.aspx"
-        ((global::System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+        @__ctrl1.ApplyStyleSheetSkin(this);
 
 #line default
 #line hidden
@@ -1676,7 +1676,7 @@ namespace ASP
 #line hidden
 
 #line 124091 "editpassword.aspx"
-        ((global::System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+        @__ctrl1.ApplyStyleSheetSkin(this);
 
 #line default
 #line hidden
@@ -1726,7 +1726,7 @@ namespace ASP
 #line hidden
 
 #line 124185 "editpassword.aspx"
-        ((global::System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+        @__ctrl1.ApplyStyleSheetSkin(this);
 
 #line default
 #line hidden
@@ -1776,7 +1776,7 @@ namespace ASP
 #line hidden
 
 #line 124279 "editpassword.aspx"
-        ((global::System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+        @__ctrl1.ApplyStyleSheetSkin(this);
 
 #line default
 #line hidden
@@ -1826,7 +1826,7 @@ namespace ASP
 #line hidden
 
 #line 124373 "editpassword.aspx"
-        ((global::System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+        @__ctrl1.ApplyStyleSheetSkin(this);
 
 #line default
 #line hidden
@@ -1876,7 +1876,7 @@ namespace ASP
 #line hidden
 
 #line 124467 "editpassword.aspx"
-        ((global::System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+        @__ctrl1.ApplyStyleSheetSkin(this);
 
 #line default
 #line hidden
@@ -1926,7 +1926,7 @@ namespace ASP
 #line hidden
 
 #line 124561 "editpassword.aspx"
-        ((global::System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+        @__ctrl1.ApplyStyleSheetSkin(this);
 
 #line default
 #line hidden
@@ -1976,7 +1976,7 @@ namespace ASP
 #line hidden
 
 #line 124655 "editpassword.aspx"
-        ((global::System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+        @__ctrl1.ApplyStyleSheetSkin(this);
 
 #line default
 #line hidden
@@ -2026,7 +2026,7 @@ namespace ASP
 #line hidden
 
 #line 124749 "editpassword.aspx"
-        ((global::System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+        @__ctrl1.ApplyStyleSheetSkin(this);
 
 #line default
 #line hidden
