@@ -12,7 +12,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::Telerik.Web.UI.RadPageView __BuildControlPasswordDetailsPage() {
 
-        global::Telerik.Web.UI.RadPageView @__ctrl;
         global::Telerik.Web.UI.RadPageView @__ctrl1;
 
 #line 53716 "editpassword.aspx.cs"
@@ -543,10 +542,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 120629 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 120629 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -555,7 +551,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.LiteralControl __BuildControl__control553() {
 
-        global::System.Web.UI.LiteralControl @__ctrl;
         global::System.Web.UI.LiteralControl @__ctrl1;
 
 #line 120496 "editpassword.aspx"
@@ -583,10 +578,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 120496 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 120496 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -595,7 +587,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.LiteralControl __BuildControl__control554() {
 
-        global::System.Web.UI.LiteralControl @__ctrl;
         global::System.Web.UI.LiteralControl @__ctrl1;
 
 #line 120853 "editpassword.aspx"
@@ -622,10 +613,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 120853 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 120853 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -634,7 +622,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.LiteralControl __BuildControl__control555() {
 
-        global::System.Web.UI.LiteralControl @__ctrl;
         global::System.Web.UI.LiteralControl @__ctrl1;
 
 #line 121032 "editpassword.aspx"
@@ -660,10 +647,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 121032 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 121032 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -672,7 +656,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::Telerik.Web.UI.EditorCssFile __BuildControl__control557() {
 
-        global::Telerik.Web.UI.EditorCssFile @__ctrl;
         global::Telerik.Web.UI.EditorCssFile @__ctrl1;
 
 #line 42877 "editpassword.aspx.cs"
@@ -688,10 +671,7 @@ namespace ASP
 #line hidden
 
 #line 42877 "editpassword.aspx.cs"
-        @__ctrl = @__ctrl1;
-
-#line 42877 "editpassword.aspx.cs"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -715,7 +695,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::Telerik.Web.UI.RadEditor __BuildControlRadEditor1() {
 
-        global::Telerik.Web.UI.RadEditor @__ctrl;
         global::Telerik.Web.UI.RadEditor @__ctrl1;
 
 #line 121058 "editpassword.aspx"
@@ -814,10 +793,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 121058 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 121058 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -826,7 +802,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.LiteralControl __BuildControl__control558() {
 
-        global::System.Web.UI.LiteralControl @__ctrl;
         global::System.Web.UI.LiteralControl @__ctrl1;
 
 #line 121616 "editpassword.aspx"
@@ -853,10 +828,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 121616 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 121616 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -865,7 +837,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.LiteralControl __BuildControl__control559() {
 
-        global::System.Web.UI.LiteralControl @__ctrl;
         global::System.Web.UI.LiteralControl @__ctrl1;
 
 #line 121832 "editpassword.aspx"
@@ -891,10 +862,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 121832 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 121832 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -903,7 +871,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlNotes_Required() {
 
-        global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
         global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
 
 #line 121769 "editpassword.aspx"
@@ -952,10 +919,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 121769 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 121769 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -964,7 +928,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.LiteralControl __BuildControl__control560() {
 
-        global::System.Web.UI.LiteralControl @__ctrl;
         global::System.Web.UI.LiteralControl @__ctrl1;
 
 #line 121855 "editpassword.aspx"
@@ -990,10 +953,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 121855 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 121855 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1002,7 +962,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlNotesDiv() {
 
-        global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
         global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
 
 #line 120972 "editpassword.aspx"
@@ -1091,10 +1050,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 120972 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 120972 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1103,7 +1059,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.LiteralControl __BuildControl__control561() {
 
-        global::System.Web.UI.LiteralControl @__ctrl;
         global::System.Web.UI.LiteralControl @__ctrl1;
 
 #line 121907 "editpassword.aspx"
@@ -1129,10 +1084,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 121907 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 121907 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1141,7 +1093,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::Telerik.Web.UI.RadPageView __BuildControlNotesPage() {
 
-        global::Telerik.Web.UI.RadPageView @__ctrl;
         global::Telerik.Web.UI.RadPageView @__ctrl1;
 
 #line 120735 "editpassword.aspx"
@@ -1216,10 +1167,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 120735 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 120735 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1228,7 +1176,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.LiteralControl __BuildControl__control562() {
 
-        global::System.Web.UI.LiteralControl @__ctrl;
         global::System.Web.UI.LiteralControl @__ctrl1;
 
 #line 121961 "editpassword.aspx"
@@ -1256,10 +1203,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 121961 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 121961 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1268,7 +1212,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.LiteralControl __BuildControl__control563() {
 
-        global::System.Web.UI.LiteralControl @__ctrl;
         global::System.Web.UI.LiteralControl @__ctrl1;
 
 #line 122315 "editpassword.aspx"
@@ -1303,10 +1246,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 122315 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 122315 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1315,7 +1255,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.WebControls.CheckBox __BuildControlRequiresCheckOut() {
 
-        global::System.Web.UI.WebControls.CheckBox @__ctrl;
         global::System.Web.UI.WebControls.CheckBox @__ctrl1;
 
 #line 122837 "editpassword.aspx"
@@ -1360,10 +1299,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 122837 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 122837 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1372,7 +1308,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.LiteralControl __BuildControl__control564() {
 
-        global::System.Web.UI.LiteralControl @__ctrl;
         global::System.Web.UI.LiteralControl @__ctrl1;
 
 #line 122932 "editpassword.aspx"
@@ -1400,10 +1335,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 122932 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 122932 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1412,7 +1344,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.WebControls.CheckBox __BuildControlChangeOnCheckin() {
 
-        global::System.Web.UI.WebControls.CheckBox @__ctrl;
         global::System.Web.UI.WebControls.CheckBox @__ctrl1;
 
 #line 123154 "editpassword.aspx"
@@ -1457,10 +1388,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 123154 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 123154 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1469,7 +1397,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.LiteralControl __BuildControl__control565() {
 
-        global::System.Web.UI.LiteralControl @__ctrl;
         global::System.Web.UI.LiteralControl @__ctrl1;
 
 #line 123248 "editpassword.aspx"
@@ -1498,10 +1425,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 123248 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 123248 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1510,7 +1434,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control567() {
 
-        global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
         global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
 
 #line 123793 "editpassword.aspx"
@@ -1548,10 +1471,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 123793 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 123793 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1560,7 +1480,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control568() {
 
-        global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
         global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
 
 #line 123887 "editpassword.aspx"
@@ -1604,10 +1523,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 123887 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 123887 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1616,7 +1532,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control569() {
 
-        global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
         global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
 
 #line 123997 "editpassword.aspx"
@@ -1654,10 +1569,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 123997 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 123997 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1666,7 +1578,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control570() {
 
-        global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
         global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
 
 #line 124091 "editpassword.aspx"
@@ -1704,10 +1615,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 124091 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 124091 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1716,7 +1624,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control571() {
 
-        global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
         global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
 
 #line 124185 "editpassword.aspx"
@@ -1754,10 +1661,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 124185 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 124185 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1766,7 +1670,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control572() {
 
-        global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
         global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
 
 #line 124279 "editpassword.aspx"
@@ -1804,10 +1707,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 124279 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 124279 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1816,7 +1716,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control573() {
 
-        global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
         global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
 
 #line 124373 "editpassword.aspx"
@@ -1854,10 +1753,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 124373 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 124373 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1866,7 +1762,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control574() {
 
-        global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
         global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
 
 #line 124467 "editpassword.aspx"
@@ -1904,10 +1799,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 124467 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 124467 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1916,7 +1808,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control575() {
 
-        global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
         global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
 
 #line 124561 "editpassword.aspx"
@@ -1954,10 +1845,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 124561 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 124561 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -1966,7 +1854,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control576() {
 
-        global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
         global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
 
 #line 124655 "editpassword.aspx"
@@ -2004,10 +1891,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 124655 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 124655 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
@@ -2016,7 +1900,6 @@ namespace ASP
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control577() {
 
-        global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
         global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
 
 #line 124749 "editpassword.aspx"
@@ -2054,10 +1937,7 @@ namespace ASP
         this.__PageInspector_SetTraceData(__parserData);
 
 #line 124749 "editpassword.aspx"
-        @__ctrl = @__ctrl1;
-
-#line 124749 "editpassword.aspx"
-        return @__ctrl;
+        return @__ctrl1;
 
 #line default
 #line hidden
